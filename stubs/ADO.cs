@@ -6,11 +6,10 @@ using Microsoft.Data.Sqlite;
 namespace GeneXus.Data.NTier.ADO {
 	/// <summary>
 	/// A statement and its parameter list: entry N-1 holds the name that ordinal N binds.
-	/// The stand-in keeps no other argument of the runtime's.
+	/// The stand-in keeps no other argument of the runtime's, the cursor's name included.
 	/// </summary>
 	public class CursorDef
 	{
-		public string name ;
 		public string statement ;
 		public Object[] parameters ;
 
@@ -20,7 +19,6 @@ namespace GeneXus.Data.NTier.ADO {
 
 		public CursorDef( string name, string statement, GxErrorMask errorMask, Object[] parameters )
 		{
-			this.name = name ;
 			this.statement = statement ;
 			this.parameters = parameters ;
 		}
