@@ -837,9 +837,9 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameterMultimedia(23, (string)parms[25], (string)parms[23]);
 					}
-					// From here on, ordinal N reads parms[N+2], because of the flag slots for the
-					// logo columns. The two thumbprint values are the exceptions: each reads the
-					// slot just after its own flag.
+					// Ordinals 24 and 25 read parms[N+2], because of the flag slots for the logo
+					// columns. Each thumbprint value reads the slot just after its own flag, and
+					// from ordinal 28 on, ordinal N reads parms[N+4].
 					stmt.SetParameter(24, (string)parms[26]);
 					stmt.SetParameter(25, (int)parms[27]);
 					// Flag for the first thumbprint, sent as SQL NULL when true. The second
