@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 			AV8Existe = false ;
 			/* Using cursor P001L2 */
 			pr_default.execute(0);
-			while ( (pr_default.getStatus(0) != 101) )
+			while ( pr_default.getStatus(0) != 101 )
 			{
 				A1EmpresaId = P001L2_A1EmpresaId[0] ;
 				AV8Existe = true ;
